@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LOGIC
+{
+    partial class ListErrors
+    {
+    }
+}
