@@ -314,8 +314,10 @@ namespace WindowsFormsApp1
             System.Windows.Forms.TreeNode treeNode239 = new System.Windows.Forms.TreeNode("Mitsubishi", new System.Windows.Forms.TreeNode[] {
             treeNode238});
             System.Windows.Forms.TreeNode treeNode240 = new System.Windows.Forms.TreeNode("MJD602 95320 v1");
+            System.Windows.Forms.TreeNode treeNode285 = new System.Windows.Forms.TreeNode("OPEL E98");
             System.Windows.Forms.TreeNode treeNode241 = new System.Windows.Forms.TreeNode("OPEL", new System.Windows.Forms.TreeNode[] {
-            treeNode240});
+            treeNode240,
+            treeNode285});
             System.Windows.Forms.TreeNode treeNode242 = new System.Windows.Forms.TreeNode("PSA Bosch ME7.4.4");
             System.Windows.Forms.TreeNode treeNode243 = new System.Windows.Forms.TreeNode("PSA Bosch ME7.4.5");
             System.Windows.Forms.TreeNode treeNode244 = new System.Windows.Forms.TreeNode("PSA bosch ME 17.XX");
@@ -333,9 +335,11 @@ namespace WindowsFormsApp1
             treeNode249});
             System.Windows.Forms.TreeNode treeNode251 = new System.Windows.Forms.TreeNode("TOYOTA DTS");
             System.Windows.Forms.TreeNode treeNode252 = new System.Windows.Forms.TreeNode("TOYOTA DTS Gen2");
+            System.Windows.Forms.TreeNode treeNode286 = new System.Windows.Forms.TreeNode("TOYOTA DTS Gen3");
             System.Windows.Forms.TreeNode treeNode253 = new System.Windows.Forms.TreeNode("Toyota", new System.Windows.Forms.TreeNode[] {
             treeNode251,
-            treeNode252});
+            treeNode252,
+            treeNode286});
             System.Windows.Forms.TreeNode treeNode254 = new System.Windows.Forms.TreeNode("VAG EDC16");
             System.Windows.Forms.TreeNode treeNode255 = new System.Windows.Forms.TreeNode("VAG EDC16 95320");
             System.Windows.Forms.TreeNode treeNode256 = new System.Windows.Forms.TreeNode("VAG EDC17C46");
@@ -410,6 +414,8 @@ namespace WindowsFormsApp1
             treeNode281});
             System.Windows.Forms.TreeNode treeNode283 = new System.Windows.Forms.TreeNode("UPDATE");
             System.Windows.Forms.TreeNode treeNode284 = new System.Windows.Forms.TreeNode("CRC-16/XMODEM");
+            System.Windows.Forms.TreeNode treeNode287 = new System.Windows.Forms.TreeNode("CS");
+            System.Windows.Forms.TreeNode treeNode288 = new System.Windows.Forms.TreeNode("Shadow pass");
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form));
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -722,6 +728,8 @@ namespace WindowsFormsApp1
             treeNode239.Text = "Mitsubishi";
             treeNode240.Name = "Узел3";
             treeNode240.Text = "MJD602 95320 v1";
+            treeNode285.Name = "Узел4";
+            treeNode285.Text = "OPEL E98";
             treeNode241.Name = "Узел2";
             treeNode241.Text = "OPEL";
             treeNode242.Name = "Узел0";
@@ -746,6 +754,8 @@ namespace WindowsFormsApp1
             treeNode251.Text = "TOYOTA DTS";
             treeNode252.Name = "Узел0";
             treeNode252.Text = "TOYOTA DTS Gen2";
+            treeNode286.Name = "Узел1";
+            treeNode286.Text = "TOYOTA DTS Gen3";
             treeNode253.Name = "Узел0";
             treeNode253.Text = "Toyota";
             treeNode254.Name = "Узел0";
@@ -810,13 +820,19 @@ namespace WindowsFormsApp1
             treeNode283.Text = "UPDATE";
             treeNode284.Name = "Узел0";
             treeNode284.Text = "CRC-16/XMODEM";
+            treeNode287.Name = "Узел1";
+            treeNode287.Text = "CS";
+            treeNode288.Name = "Узел2";
+            treeNode288.Text = "Shadow pass";
             this.treeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode193,
             treeNode201,
             treeNode267,
             treeNode282,
             treeNode283,
-            treeNode284});
+            treeNode284,
+            treeNode287,
+            treeNode288});
             this.treeView1.Size = new System.Drawing.Size(193, 335);
             this.treeView1.TabIndex = 1;
             this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);

@@ -18,12 +18,10 @@ namespace WindowsFormsApp1
         public static bool SaveData(string patch, byte[] Data)
         {
             BinaryWriter writer = null;
-            // OpenWrite does not truncate, so a shorter Data leaves the existing file's old tail
-            // bytes in place.
             try
             {
                 // Open the file for writing.
-                writer = new BinaryWriter(File.OpenWrite(patch));
+                writer = new BinaryWriter(File.Create(patch));
 
                 // Writes a block of bytes to this stream using data from
                 // a byte array.
