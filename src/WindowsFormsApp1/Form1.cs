@@ -19,6 +19,8 @@ namespace WindowsFormsApp1
             // InitializeComponent builds the whole tree and wires AfterSelect, so the page
             // switching depends on it running before the form is shown.
             InitializeComponent();
+            // Each branch below clears panel1, which only removes the old page; dispose it too.
+            panel1.ControlRemoved += (sender, e) => e.Control.Dispose();
         }
         /// <summary>
         /// Handles every selection in the tree and swaps the page shown in panel1. Dispatch uses
@@ -752,7 +754,7 @@ namespace WindowsFormsApp1
             // Every 93C66 dashboard entry under KIA and HYUNDAI in the tree shares this one page
             // type. The 93C66 entries of other makes, Vectra C and Almera Classic, have their own
             // branches.
-            if (treeView1.SelectedNode.Text == "Solaris 93C66" || treeView1.SelectedNode.Text == "Elantra 93C66" || treeView1.SelectedNode.Text == "I30 93C66" || treeView1.SelectedNode.Text == "I40 93C66" || treeView1.SelectedNode.Text == "SantaFe 93C66" || treeView1.SelectedNode.Text == "Sonata 93C66" || treeView1.SelectedNode.Text == "Starex 93C66" || treeView1.SelectedNode.Text == "IX35 93C66" || treeView1.SelectedNode.Text == "KIA Quoris 93C66" || treeView1.SelectedNode.Text == "KIA Forte 93C66" || treeView1.SelectedNode.Text == "KIA Cerato 93C66" || treeView1.SelectedNode.Text == "KIA Picanto 93C66" || treeView1.SelectedNode.Text == "KIA RIO 93C66" || treeView1.SelectedNode.Text == "KIA Ceed 93C66" || treeView1.SelectedNode.Text == "H1 93S56" || treeView1.SelectedNode.Text == "H1 93S56")
+            if (treeView1.SelectedNode.Text == "Solaris 93C66" || treeView1.SelectedNode.Text == "Elantra 93C66" || treeView1.SelectedNode.Text == "I30 93C66" || treeView1.SelectedNode.Text == "I40 93C66" || treeView1.SelectedNode.Text == "SantaFe 93C66" || treeView1.SelectedNode.Text == "Sonata 93C66" || treeView1.SelectedNode.Text == "Starex 93C66" || treeView1.SelectedNode.Text == "IX35 93C66" || treeView1.SelectedNode.Text == "KIA Quoris 93C66" || treeView1.SelectedNode.Text == "KIA Forte 93C66" || treeView1.SelectedNode.Text == "KIA Cerato 93C66" || treeView1.SelectedNode.Text == "KIA Picanto 93C66" || treeView1.SelectedNode.Text == "KIA RIO 93C66" || treeView1.SelectedNode.Text == "KIA Ceed 93C66" || treeView1.SelectedNode.Text == "H1 93C66" || treeView1.SelectedNode.Text == "H1 93C66")
             {
                 panel1.Controls.Clear();
                 panel1.Visible = true;

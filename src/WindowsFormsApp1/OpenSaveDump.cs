@@ -33,7 +33,9 @@ namespace WindowsFormsApp1
             }
             catch
             {
-                // Any exception, including null Data, is reported only as false.
+                // Any exception, including null Data, is reported only as false, after the file is closed.
+                if (writer != null)
+                    try { writer.Close(); } catch { }
                 return false;
             }
             return true;
