@@ -4,24 +4,22 @@ namespace WindowsFormsApp1
 {
     class OpenSaveDump
     {
-        static string _patch { get; set; }
+        static string _path { get; set; }
 
-        public static byte[] Open(string patch)
+        public static byte[] Open(string path)
         {
-            _patch = patch;
-            var fileInfo = new FileInfo(_patch);
+            _path = path;
             // A missing or locked file throws to the caller.
-            byte[] testByte = File.ReadAllBytes(_patch);
-            return testByte;
+            return File.ReadAllBytes(_path);
         }
 
-        public static bool SaveData(string patch, byte[] Data)
+        public static bool SaveData(string path, byte[] Data)
         {
             BinaryWriter writer = null;
             try
             {
                 // Open the file for writing.
-                writer = new BinaryWriter(File.Create(patch));
+                writer = new BinaryWriter(File.Create(path));
 
                 // Writes a block of bytes to this stream using data from
                 // a byte array.
